@@ -1,0 +1,46 @@
+using System;
+using Model;
+
+namespace BLL
+{
+    /// <summary>
+    /// Wraps the data-access object for VectorInfo_5_18 records. Nulls and blank text are rejected
+    /// here.
+    /// </summary>
+    public class Vector_5_18
+    {
+        private readonly IDAL.IVector_5_18 dal = DALFactory.DataAccess.CreateVector18();
+
+        public VectorInfo_5_18 GetVector_5_18(out string Err, string FP = null)
+        {
+            Err = "";
+            // The out argument replaces the empty Err set above with the data-access layer's
+            // value.
+            return dal.GetVector_5_18(out Err, FP);
+        }
+
+        public bool WriteToVectorInfo_5_18(VectorInfo_5_18 V18, string FP = null)
+        {
+            // Null input returns false, and nothing is written.
+            if (V18 == null)
+                return false;
+            return dal.WriteToVectorInfo_5_18(V18, FP);
+        }
+
+        public VectorInfo_5_18 GetObject(string DATA, bool IS_TANDEM = false)
+        {
+            // Blank or whitespace-only text returns null before parsing; IS_TANDEM is passed
+            // through unchanged.
+            if (String.IsNullOrWhiteSpace(DATA))
+                return null;
+            return dal.GetObject(DATA, IS_TANDEM);
+        }
+
+        public string GetDataFromObject(VectorInfo_5_18 d)
+        {
+            if (d == null)
+                return null;
+            return dal.GetDataFromObject(d);
+        }
+    }
+}
