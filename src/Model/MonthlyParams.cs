@@ -1,0 +1,9 @@
+namespace Model
+{
+    /// <summary>
+    /// A part of a record, held in DownloadInfo_1802.monthlyParams.
+    /// </summary>
+    public class MonthlyParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Model
+{
+    /// <summary>
+    /// The record that BLL.TekrotCartTayar reads and writes.
+    /// </summary>
+    public class TekrotCartTayarInfo_4_4
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Model
+{
+    /// <summary>
+    /// The record that BLL.Vector_5_91 reads and writes.
+    /// </summary>
+    public class VectorInfo_5_91
+    {
+    }
+}

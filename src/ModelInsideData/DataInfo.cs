@@ -1,0 +1,9 @@
+namespace ModelInsideData
+{
+    /// <summary>
+    /// The record that BLL.Data reads and writes.
+    /// </summary>
+    public class DataInfo
+    {
+    }
+}
